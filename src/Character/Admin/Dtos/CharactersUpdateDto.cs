@@ -1,0 +1,26 @@
+using QuaviNia.XTime.AICharacter.Character.Dtos;
+using QuaviNia.XTime.Enum;
+
+namespace QuaviNia.XTime.AICharacter.Character.Admin.Dtos;
+
+///<summary>
+/// 更新时的数据传输对象
+///</summary>
+[Serializable]
+public class CharactersUpdateDto
+{
+    /// <summary>
+    /// ModelName and Sort can be edited here but not through the app update DTO.
+    /// </summary>
+    public string Title { get; set; }
+    public string Thumb { get; set; }
+    public string Synopsis { get; set; }
+    public string ModelName { get; set; }
+
+    public Status Status { get; set; }
+    public int Sort { get; set; }
+
+    public CharactersConfigDto Config { get; set; }
+    public List<Guid> Categories { get; set; }
+
+}

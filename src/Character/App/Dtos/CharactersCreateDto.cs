@@ -1,0 +1,23 @@
+using QuaviNia.XTime.AICharacter.Character.Dtos;
+using QuaviNia.XTime.Enum;
+
+namespace QuaviNia.XTime.AICharacter.Character.App.Dtos;
+
+///<summary>
+/// 创建时的数据传输对象
+///</summary>
+[Serializable]
+public class CharactersCreateDto
+{
+    /// <summary>
+    /// The app variant has no ModelName or Sort, so callers cannot set them through it.
+    /// </summary>
+    public Guid ChannelId { get; set; }
+    public string Title { get; set; }
+    public string Thumb { get; set; }
+    public string Synopsis { get; set; }
+
+    public Status Status { get; set; }
+    public CharactersConfigDto Config { get; set; }
+    public List<Guid> Categories { get; set; }
+}
