@@ -13,7 +13,7 @@ public class CharactersPageRequestDto : PagingBase
     /// Type, Status, Keyword and CategoryId are optional filters.
     /// </summary>
     [Required(ErrorMessage = "{0}不能为空。")]
-    public Guid ChannelId { get; set; }
+    public Guid? ChannelId { get; set; }
     public CharacterType? Type { get; set; }
     public Status? Status { get; set; }
     public string Keyword { get; set; }

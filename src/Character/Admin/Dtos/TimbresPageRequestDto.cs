@@ -14,7 +14,7 @@ namespace QuaviNia.XTime.AICharacter.Character.Admin.Dtos
         /// 代理商Id
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
         /// <summary>
         /// 关键词
         /// </summary>

@@ -13,7 +13,7 @@ public class CharacterSettingsPageRequestDto : PagingBase
     /// {0} in the message is replaced with the property's display name.
     /// </summary>
     [Required(ErrorMessage = "{0}不能为空。")]
-    public Guid ChannelId { get; set; }
+    public Guid? ChannelId { get; set; }
     /// <summary>
     /// Nullable filters, so each can be left out of the request.
     /// </summary>

@@ -12,7 +12,7 @@ public class CharactersPageRequestDto : PagingBase
     /// Same message pattern as the other page requests; Keyword and CategoryId are optional.
     /// </summary>
     [Required(ErrorMessage = "{0}不能为空。")]
-    public Guid ChannelId { get; set; }
+    public Guid? ChannelId { get; set; }
     public Status? Status { get; set; }
     public string Keyword { get; set; }
     public Guid? CategoryId { get; set; }

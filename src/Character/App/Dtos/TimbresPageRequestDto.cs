@@ -12,5 +12,5 @@ public class TimbresPageRequestDto : PagingBase
     /// Channel-scoped paging; the error text is built from the display name.
     /// </summary>
     [Required(ErrorMessage = "{0}不能为空。")]
-    public Guid ChannelId { get; set; }
+    public Guid? ChannelId { get; set; }
 }
