@@ -7,7 +7,8 @@ namespace QuaviNia.XTime.AICharacter.Character.App.Dtos;
 ///</summary>
 [Serializable]
 public class CharacterSettingsUpdateDto
-{// 声线
+{
+    // 声线
     /// <summary>
     /// Unlike the create DTO, there is no CharacterId, so an update cannot move the settings to
     /// another character.
