@@ -33,12 +33,12 @@ public class PermissionDefinitionTests
         foreach (var group in groups)
         {
             Assert.Equal("AI角色", group.DisplayName.Localize(localizer).Value);
-            var areas = group.Name == "AICharacter.Admin"
+            (string Name, string Text)[] areas = group.Name == "AICharacter.Admin"
                 ? new[] { ("CharacterSettings", "聊天配置"), ("Characters", "角色"), ("CharacterCategories", "角色分类"), ("Timbres", "声线") }
                 : new[] { ("CharacterSettings", "聊天配置"), ("Characters", "角色"), ("CharacterCategories", "角色分类") };
             Assert.Equal(
-                areas.Select(area => $"{group.Name}.{area.Item1} {area.Item2} Both" +
-                    $" [{group.Name}.{area.Item1}.Create 新增 Both, {group.Name}.{area.Item1}.Update 修改 Both, {group.Name}.{area.Item1}.Delete 删除 Both]"),
+                areas.Select(area => $"{group.Name}.{area.Name} {area.Text} Both" +
+                    $" [{group.Name}.{area.Name}.Create 新增 Both, {group.Name}.{area.Name}.Update 修改 Both, {group.Name}.{area.Name}.Delete 删除 Both]"),
                 group.Permissions.Select(permission => Describe(permission, localizer) +
                     $" [{string.Join(", ", permission.Children.Select(child => Describe(child, localizer)))}]"));
         }
